@@ -40,7 +40,7 @@ namespace Update
             try
             {
                 string path = Assembly.GetExecutingAssembly().Location;
-                fileName = (Assembly.GetExecutingAssembly()).ManifestModule.Name;
+                fileName = Assembly.GetExecutingAssembly().ManifestModule.Name;
                 // Both paths swap this assembly's file name inside its full path, so all files
                 // share one folder.
                 sourcePath = path.Replace(fileName, "TMMS_Certificator1.exe");
